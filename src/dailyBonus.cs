@@ -11,7 +11,7 @@ public class dailyBonus : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Start keeps running after this switch.
-		if (PlayerPrefs.GetInt("AlreadyGivenDayCount") >= 3) {
+		if (PlayerPrefs.GetInt("AlreadyGivenDayCount") >= 4) {
 			gotToMainMenu();
 		}
 		if (PlayerPrefs.GetString("" + System.DateTime.Now.DayOfYear)!="") {
