@@ -19,10 +19,10 @@ InterstitialAd interstitial;
         
         AdRequest request=new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
-        ShowInt ();
+        LoadInt ();
     }
 
-    void ShowInt()
+    void LoadInt()
     {
         // This only loads the ad; Update shows it.
         interstitial=new InterstitialAd("ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_AD_UNIT_ID");
